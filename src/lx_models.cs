@@ -1793,14 +1793,13 @@ namespace BridaLio.Models
 
         /// <summary>
         /// Returns the trimmed nickname when one is set, and otherwise the account name. A nickname
-        /// made only of spaces passes the IsNullOrEmpty check, so it yields an empty string rather
-        /// than account_name.
+        /// made only of white space counts as not set, so it also gives account_name.
         /// </summary>
         public string Name
         {
             get
             {
-                if (!string.IsNullOrEmpty(nickname))
+                if (!string.IsNullOrWhiteSpace(nickname))
                 {
                     return nickname.Trim();
                 }

@@ -68,6 +68,7 @@ namespace BridaLio.Models.Tests
         [Theory]
         [InlineData(" Ann ", "Ann")]
         [InlineData("", "sd001")]
+        [InlineData("   ", "sd001")]
         public void TrainerNameFallsBackToTheAccount(string nickname, string expected)
         {
             Assert.Equal(expected, new TrainerInfo { nickname = nickname, account_name = "sd001" }.Name);
